@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Autodesk.Revit.DB
 {
-    public enum Result { Failed = -1, Succeeded = 0, Cancelled = 1 }
+    public enum Result { Succeeded }
 
     public enum BuiltInCategory { OST_Floors, OST_Stairs, OST_Walls, OST_StructuralColumns }
 
@@ -55,9 +55,7 @@ namespace Autodesk.Revit.DB
 
         public static void RegisterUpdater(IUpdater updater)
         {
-            var key = updater.GetUpdaterId().Key;
-            if (updaters.ContainsKey(key)) throw new ArgumentException("Updater already registered: " + key);
-            updaters[key] = updater;
+            updaters.Add(updater.GetUpdaterId().Key, updater);
         }
 
         public static void AddTrigger(UpdaterId id, ElementFilter filter, ChangeType change)
