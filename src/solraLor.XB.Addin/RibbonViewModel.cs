@@ -208,7 +208,7 @@ namespace solraLor.XB.Addin
             BatchstairCommand = new StairModeling();
             BatchPCQTCommand = new PCQTModeling();
             BatchBeamCommand = new BatchBeamModeling();
-            BatchColumnCommand = new BatchColmnuModeling();
+            BatchColumnCommand = new BatchColumnModeling();
             ColumnRebarCheckAliCommand = new ColumnCheckRebarAlignment();
 
 

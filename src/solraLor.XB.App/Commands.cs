@@ -25,7 +25,7 @@ namespace solraLor.XB.App.PCBatchFloor { public class FloorShapeModeling : BaseC
 namespace solraLor.XB.App.PCBeam { public class BatchBeamModeling : BaseCommand { } }
 namespace solraLor.XB.App.PCColumn
 {
-    public class BatchColmnuModeling : BaseCommand { }
+    public class BatchColumnModeling : BaseCommand { }
     public class ColumnCheckRebarAlignment : BaseCommand { }
 }
 namespace solraLor.XB.App.PCF
