@@ -12,7 +12,7 @@ namespace solraLor.XB.Addin
 {
     /// <summary>
     /// XBAddin是一个对于Autodesk.Revit.UI.IExternalApplication接口的默认实现
-    /// 利用uBIM.XB.App.Base对于Ribbon的命令模式进行了初始化并提供了一些便捷方法
+    /// 利用solraLor.XB.App.Base对于Ribbon的命令模式进行了初始化并提供了一些便捷方法
     /// </summary>
     public class XBAddin : BaseApplication
     {
